@@ -1,0 +1,19 @@
+using System.Windows.Controls;
+using APX_Common.CommonUtils;
+using MackinawCPS;
+namespace MackinawCPS.HomeBase 
+{
+    /// <summary>
+    /// Interaction logic for UserDefinedReports.xaml
+    /// </summary>
+
+    public partial class UserDefinedReports : Page 
+{
+
+         public UserDefinedReports()
+        {
+            // Builds the page from its XAML; the layout exists only after this call.
+            InitializeComponent();
+        }
+     }
+    }

@@ -2,14 +2,6 @@ using Pritatro.MackinawCPS.CoreFeatures.ScanList;
 using Pritatro.MackinawCPS.CoreFeatures.ZoneChannelAssignment;
 using Pritatro.MackinawCPS.CoreFeatures.MPLConfiguration;
 using Pritatro.MackinawCPS.CoreFeatures.PhoneWide;
-using Pritatro.MackinawCPS.CoreFeatures.ZoneChannelAssignment.Zone;
-using Pritatro.MackinawCPS.CoreFeatures.ZoneChannelAssignment.ChannelAssignmentListInner;
-using Pritatro.MackinawCPS.CoreFeatures.ZoneChannelAssignment.RSI;
-using Pritatro.MackinawCPS.CoreFeatures.ZoneChannelAssignment.FPPProtection;
-using Pritatro.MackinawCPS.CoreFeatures.ZoneChannelAssignment.Labtool;
-using Pritatro.MackinawCPS.CoreFeatures.PhoneWide.General;
-using Pritatro.MackinawCPS.CoreFeatures.PhoneWide.DTMFTiming;
-using Pritatro.MackinawCPS.CoreFeatures.PhoneWide.DTMFCodesInner;
 
 namespace MackinawCPS
 {

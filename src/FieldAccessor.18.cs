@@ -1,7 +1,6 @@
 using AcpCommonLib;
 using Pritatro.MackinawCPS.CoreFeatures.TrunkingWide;
 using Pritatro.MackinawCPS.CoreFeatures.PersonnelAccountability;
-using Pritatro.MackinawCPS.OptionalFeatures.PersonnelAccountability;
 
 
 namespace MackinawCPS

@@ -1,17 +1,10 @@
 using AcpCommonLib;
 using Common;
-using Pritatro.CommonCPS.RadioManagement.Common;
-using Pritatro.CommonCPS.RadioManagement.SharedService;
-using Pritatro.CommonCPS.RadioManagement.UIModels.Fields;
 using Pritatro.MackinawCPS.CoreFeatures.ASTROTalkgroupList;
 using Pritatro.MackinawCPS.CoreFeatures.ControlHeadE5;
 using Pritatro.MackinawCPS.CoreFeatures.ControlHeadO2;
 using Pritatro.MackinawCPS.CoreFeatures.ControlHeadO5;
 using Pritatro.MackinawCPS.CoreFeatures.ControlHeadO7;
-using Pritatro.MackinawCPS.CoreFeatures.PortableKeyButtons;
-using Pritatro.MackinawCPS.CoreFeatures.RadioToolsSettings.UXList;
-using Pritatro.MackinawCPS.CoreFeatures.Zones;
-using Pritatro.MackinawCPS.SpecialFeatures.Ucl.Radios.CPS.MackinawCPS.CoreFeatures.PortableDTMFSettings;
 using SpecialFeatures;
 using SpecialFeatures.Ucl.HotList;
 

@@ -1,13 +1,4 @@
 using AcpCommonLib;
-using AcpCommonLib.IOInterface;
-using AcpCommonLib.IOInterface.DataStore;
-using AcpCommonLib.IOInterface.PhysicalModel;
-using AcpCommonLib.IOInterface.Repository;
-using AcpCommonLib.IOInterface.SourceExchange;
-using AcpCommonResources.ResourcesPath;
-using Pritatro.CommonCPS.RadioManagement.Core.RMServices.InvokeService;
-using Pritatro.CommonCPS.RadioManagement.Global;
-using Pritatro.CommonCPS.RadioManagement.UIModels.Utilities;
 using Pritatro.MackinawCPS;
 using Pritatro.MackinawCPS.CoreFeatures.ControlHeadO9;
 using Pritatro.MackinawCPS.CoreFeatures.ConventionalEmergencyProfiles;

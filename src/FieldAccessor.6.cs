@@ -2,9 +2,7 @@ using AcpCommonLib;
 using Pritatro.MackinawCPS.CoreFeatures.ConventionalSystem;
 using Pritatro.MackinawCPS.CoreFeatures.ConventionalWide;
 using Pritatro.MackinawCPS.CoreFeatures.MissionCriticalGeofence;
-using Pritatro.MackinawCPS.CoreFeatures.MissionCriticalGeofence.General;
 using Pritatro.MackinawCPS.CoreFeatures.VirtualPartnerAlert;
-using Pritatro.MackinawCPS.CoreFeatures.VirtualPartnerAlert.General;
 
 namespace MackinawCPS
 {

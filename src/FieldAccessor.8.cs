@@ -1,7 +1,4 @@
 using AcpCommonLib;
-using CommonUtility;
-using static AcpCommonLib.AcpConst;
-using AcpUtility;
 
 namespace MackinawCPS
 {

@@ -1,18 +1,7 @@
 using System;
-using System.Windows.Forms;
 using System.Data.OleDb;
 using System.Security.Cryptography;
-using AcpUILib;
 using AcpCommonLib;
-using AcpCommonResources;
-using AcpWpfRibbon;
-using Motorola.CommonCPS.RadioConstants;
-using Infragistics.Windows.DataPresenter;
-using Infragistics.Windows.Editors;
-using Infragistics.Windows.DataPresenter.Events;
-using Motorola.CommonCPS.RadioManagement.UIModels.PackageDetailView;
-using Motorola.CommonCPS.RadioManagement.Core.PackageDetailView;
-using MotorolaSolutions.RadioCentral.CodeplugExchangeLibrary;
 using System.Xml.Serialization;
 
 namespace MackinawCPS

@@ -33,7 +33,7 @@ namespace MackinawCPS
             Field.Add(nameof(ConventionalPersonality.RxOptions.CnvPerRxOptionsBusyLED_A7570), ConventionalPersonality.RxOptions.CnvPerRxOptionsBusyLED_A7570);
             Field.Add(nameof(ConventionalPersonality.RxOptions.CnvPerRxOptionsRxDeEmphasis_A9010), ConventionalPersonality.RxOptions.CnvPerRxOptionsRxDeEmphasis_A9010);
             Field.Add(nameof(ConventionalPersonality.RxOptions.CnvPerRxOptionsHearClear_A36408), ConventionalPersonality.RxOptions.CnvPerRxOptionsHearClear_A36408);
-            Field.Add("CnvPerRxOptionsConcurrentRXEnable", ConventionalPersonality.RxOptions.CnvPerRxOptionsRxDeEmphasis_A9010);
+            Field.Add("CnvPerRxOptionsConcurrentRXEnable", ConventionalPersonality.RxOptions.CnvPerRxOptionsConcurrentRXEnable);
             Field.Add(nameof(ConventionalPersonality.TxOptions.CnvPerTxOptionsTxVoiceSignalType_A9574), ConventionalPersonality.TxOptions.CnvPerTxOptionsTxVoiceSignalType_A9574);
             Field.Add(nameof(ConventionalPersonality.TxOptions.CnvPerTxOptionsTimeOutTimersec_A9378), ConventionalPersonality.TxOptions.CnvPerTxOptionsTimeOutTimersec_A9378);
             Field.Add(nameof(ConventionalPersonality.TxOptions.CnvPerTxOptionsTransmitPreEmphasis_A9411), ConventionalPersonality.TxOptions.CnvPerTxOptionsTransmitPreEmphasis_A9411);

@@ -43,7 +43,6 @@ using SpecialFeatures.SystemCertificates.List;
 using SpecialFeatures.VoiceAnnouncements.List;
 using SpecialFeatures.VoiceAnnouncements.SiteSelectableAlertList;
 using SpecialFeatures.VoiceAnnouncements.Wide;
-using AcpUtility;
 using static AcpCommonLib.FeatureManager;
 using CommonResources;
 

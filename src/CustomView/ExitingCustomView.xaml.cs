@@ -1,4 +1,3 @@
-using APXFamilyCPS;
 using System.Windows;
 using System.Windows.Controls;
 

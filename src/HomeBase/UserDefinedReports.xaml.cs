@@ -1,5 +1,4 @@
 using System.Windows.Controls;
-using APX_Common.CommonUtils;
 using MackinawCPS;
 namespace MackinawCPS.HomeBase 
 {

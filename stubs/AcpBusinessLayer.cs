@@ -205,7 +205,10 @@ namespace AcpBusinessLayer
         public void SetValue(T value) => Value = value;
     }
 
-    /// <summary>A setting that points at another field; none until it is set.</summary>
+    /// <summary>
+    /// A setting that points at another field; none until it is set. It is built like the other
+    /// fields, with its section, and changing it marks nothing.
+    /// </summary>
     public class AcpReferenceField : IAcpField
     {
         internal AcpReferenceField(string name, FeatureSection section)

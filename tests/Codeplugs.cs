@@ -20,7 +20,7 @@ namespace MackinawCPS.Tests
         {
             XDocument document = XDocument.Load(path);
             edit(document);
-            string variant = Path.Combine(Path.GetTempPath(), "mackinaw-" + Guid.NewGuid() + ".xml");
+            string variant = TemporaryPath();
             document.Save(variant);
             return variant;
         }
@@ -28,10 +28,12 @@ namespace MackinawCPS.Tests
         /// <summary>A copy of a codeplug with one text replaced.</summary>
         internal static string Replaced(string path, string text, string replacement)
         {
-            string variant = Path.Combine(Path.GetTempPath(), "mackinaw-" + Guid.NewGuid() + ".xml");
+            string variant = TemporaryPath();
             File.WriteAllText(variant, File.ReadAllText(path).Replace(text, replacement));
             return variant;
         }
+
+        private static string TemporaryPath() => Path.Combine(Path.GetTempPath(), "mackinaw-" + Guid.NewGuid() + ".xml");
 
         /// <summary>The elements of that type, anywhere in the codeplug.</summary>
         internal static IEnumerable<XElement> OfType(this XDocument document, string type) =>

@@ -636,11 +636,9 @@ namespace MackinawCPS
                 }
             }
 
-            // Indexes the first node of feature 2036 without a null check. This block therefore
-            // requires that group to exist and to hold at least one node. If the first node is not
-            // a RemoteSpeakerMic, the "as" yields null and the whole key-shortening step is
-            // skipped.
-            RemoteSpeakerMic remoteSpeakerMic = GetFeature(2036)[0] as RemoteSpeakerMic;
+            // Takes the first node of feature 2036. If the group is missing or empty, or its first
+            // node is not a RemoteSpeakerMic, the whole key-shortening step is skipped.
+            RemoteSpeakerMic remoteSpeakerMic = GetFeature(2036)?[0] as RemoteSpeakerMic;
             if (remoteSpeakerMic != null)
             {
                 // The accessory buttons live in the embedded recordset of the General section, not

@@ -27,6 +27,10 @@ namespace MackinawCPS.Tests
             IAcpRecordset buttons = ((FeatureSection)((RemoteSpeakerMic)document.GetFeature(2036)[0]).General).EmbeddedRecset;
             IEnumerable<string> keys = buttons.Cast<RSMButtonInner>().Select(b => b.RSMButtonInnerSection.RadErgoCfgRSMButtonKey_A22526.Value);
             Assert.Equal(new[] { "SHORTKEY10", "", AppResources.Accessory_Id + "3" }, keys);
+
+            // Without the remote speaker mic group the rest of the upgrade still runs.
+            Assert.True(accessor.Load(Codeplugs.Variant(Codeplugs.Older, d => d.OfType("RemoteSpeakerMic.RemoteSpeakerMicRecset").Remove())));
+            Assert.NotNull(accessor.CpsDocument.GetFeature(2045)[0][10604]);
         }
 
         [Fact]

@@ -75,12 +75,12 @@ namespace AcpCommonLib
         }
     }
 
-    /// <summary>The model's constraints; while suspended, none of them runs.</summary>
+    /// <summary>The model's constraints. The stand-in's model has none, so there is nothing to suspend.</summary>
     public static class ConstraintManager
     {
-        internal static bool Suspended { get; private set; }
-
-        public static void Suspend() => Suspended = true;
+        public static void Suspend()
+        {
+        }
     }
 
     public enum ApplicationMode

@@ -28,7 +28,7 @@ namespace AcpBusinessLayer
             FileClose();
             foreach (IAcpRecordset feature in FeatureManager.Registered)
                 Add(feature);
-            FeatureManager.Document = this;
+            Init();
         }
 
         public void FileClose()
@@ -65,7 +65,7 @@ namespace AcpBusinessLayer
             FileClose();
             foreach (Recordset feature in features)
                 Add(feature);
-            FeatureManager.Document = this;
+            Init();
             AddNewFeatures(version);
             return true;
         }

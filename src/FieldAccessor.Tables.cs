@@ -4,7 +4,7 @@ namespace MackinawCPS
    {
       /// <summary>
       /// The inner-table records that the Add... methods read. Each getter follows the pattern of
-      /// FieldAccessor.2.cs: the record is read once from the EmbeddedRecset of its feature's
+      /// FieldAccessor.Features.cs: the record is read once from the EmbeddedRecset of its feature's
       /// expander section and kept; the _Down and _1 ones read the second record. An empty
       /// table gives null, and the next read looks again.
       /// </summary>

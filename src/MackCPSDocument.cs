@@ -84,18 +84,18 @@ namespace MackinawCPS
         {
             // These first groups are only created when absent. An existing group of these ids is
             // left exactly as loaded, with no section checks.
-            IAcpRecordset feature = GetFeature(4228);
+            IAcpRecordset feature = GetFeature((int)SpecialFeaturesSection.Sections.SystemCertificateList);
             if (feature == null)
             {
                 FeatureManager.AddFeature(new SystemCertificateListRecSet());
             }
 
-            feature = GetFeature(4234);
+            feature = GetFeature((int)SpecialFeaturesSection.Sections.DVRSFileList);
             if (feature == null)
             {
                 FeatureManager.AddFeature(new DVRSFileListRecSet());
             }
-            feature = GetFeature(2300);
+            feature = GetFeature((int)SpecialFeaturesSection.Sections.VoiceAnnouncementList);
             if (feature == null)
             {
                 FeatureManager.AddFeature(new VoiceAnnouncementListRecSet());
@@ -106,7 +106,7 @@ namespace MackinawCPS
             {
                 FeatureManager.AddFeature(new TTSVoiceAnnouncementListRecSet());
             }
-            feature = GetFeature(4145);
+            feature = GetFeature((int)SpecialFeaturesSection.Sections.SiteSelectableAlertList);
             if (feature == null)
             {
                 FeatureManager.AddFeature(new SiteSelectableAlertListRecset());
@@ -119,7 +119,7 @@ namespace MackinawCPS
            
             // Feature 2125 is checked again further down, where its GCAI section is added to
             // existing nodes.
-            feature = GetFeature(2125);
+            feature = GetFeature((int)CoreFeaturesSection.Sections.RadioVIPs);
             if (feature == null)
             {
                 feature = new RadioVIPsRecset();                
@@ -127,7 +127,7 @@ namespace MackinawCPS
             }
             // A recordset created in this branch does not go through the section checks in the
             // else branch. Only groups loaded from the file are patched section by section.
-            feature = GetFeature(2003);
+            feature = GetFeature((int)CoreFeaturesSection.Sections.FactoryOverrides);
             if (feature == null)
             {
                 feature = new FactoryOverridesRecset();
@@ -161,7 +161,7 @@ namespace MackinawCPS
                     }
                 }
             }
-            feature = GetFeature(2127);
+            feature = GetFeature((int)CoreFeaturesSection.Sections.ControlHeadO3);
             if (feature == null)
             {
                 feature = new ControlHeadO3Recset();
@@ -181,19 +181,19 @@ namespace MackinawCPS
                 }
             }
 
-            feature = GetFeature(4236);
+            feature = GetFeature((int)CoreFeaturesSection.Sections.ControlHeadE5);
             if (feature == null)
             {
                 feature = new ControlHeadE5Recset();
                 FeatureManager.AddFeature(feature);
             }
-            feature = GetFeature(4109);
+            feature = GetFeature((int)CoreFeaturesSection.Sections.Keypad);
             if (feature == null)
             {
                 feature = new KeypadRecset();
                 FeatureManager.AddFeature(feature);
             }
-            feature = GetFeature(2128);
+            feature = GetFeature((int)CoreFeaturesSection.Sections.KeypadMicAndAccessories);
             if (feature == null)
             {
                 feature = new KeypadMicAndAccessoriesRecset();
@@ -212,13 +212,13 @@ namespace MackinawCPS
                     }
                 }
             }
-            feature = GetFeature(2129);
+            feature = GetFeature((int)CoreFeaturesSection.Sections.DEK);
             if (feature == null)
             {
                 feature = new DEKRecset();
                 FeatureManager.AddFeature(feature);
             }
-            feature = GetFeature(2130);
+            feature = GetFeature((int)CoreFeaturesSection.Sections.ControlHeadO5);
             if (feature == null)
             {
                 feature = new ControlHeadO5Recset();
@@ -237,13 +237,13 @@ namespace MackinawCPS
                     }
                 }
             }
-            feature = GetFeature(2131);
+            feature = GetFeature((int)CoreFeaturesSection.Sections.GlobalNoiseReductionList);
             if (feature == null)
             {
                 feature = new GlobalNoiseReductionListRecset();
                 FeatureManager.AddFeature(feature);
             }
-            feature = GetFeature(4176);
+            feature = GetFeature((int)CoreFeaturesSection.Sections.PersonnelAccountability);
             if (feature == null)
             {
                 feature = new PersonnelAccountabilityRecset();
@@ -263,7 +263,7 @@ namespace MackinawCPS
                 feature = new ButtonsRecset();
                 FeatureManager.AddFeature(feature);
             }
-            feature = GetFeature(4003);
+            feature = GetFeature((int)CoreFeaturesSection.Sections.ControlHeadO9);
             if (feature == null)
             {
                 feature = new ControlHeadO9Recset();
@@ -289,13 +289,13 @@ namespace MackinawCPS
                     }
                 }
             }
-            feature = GetFeature(4115);
+            feature = GetFeature((int)CoreFeaturesSection.Sections.ControlHeadO2);
             if (feature == null)
             {
                 feature = new ControlHeadO2Recset();
                 FeatureManager.AddFeature(feature);
             }
-            feature = GetFeature(4114);
+            feature = GetFeature((int)CoreFeaturesSection.Sections.ControlHeadO7);
             if (feature == null)
             {
                 feature = new ControlHeadO7Recset();
@@ -304,7 +304,7 @@ namespace MackinawCPS
             // Feature 2033 is visited three times in this method. This pass adds Stealth and
             // PresetZoneAndChannel. The later passes add LogicalProfileConfiguration and
             // ApplicationSessionLock.
-            feature = GetFeature(2033);
+            feature = GetFeature((int)CoreFeaturesSection.Sections.RadioErgonomicsWide);
             if (feature == null)
             {
                 feature = new RadioErgonomicsWideRecset();
@@ -327,13 +327,13 @@ namespace MackinawCPS
                     }
                 }
             }
-            feature = GetFeature(4174);
+            feature = GetFeature((int)CoreFeaturesSection.Sections.MissionCriticalGeofence);
             if (feature == null)
             {
                 feature = new MissionCriticalGeofenceRecset();
                 FeatureManager.AddFeature(feature);
             }
-            feature = GetFeature(4231);
+            feature = GetFeature((int)CoreFeaturesSection.Sections.VirtualPartnerAlert);
             if (feature == null)
             {
                 feature = new VirtualPartnerAlertRecset();
@@ -345,7 +345,7 @@ namespace MackinawCPS
                 feature = new ToneSignalingListRecset();
                 FeatureManager.AddFeature(feature);
             }
-            feature = GetFeature(2038);
+            feature = GetFeature((int)CoreFeaturesSection.Sections.Switches);
             if (feature == null)
             {
                 feature = new SwitchesRecset();
@@ -511,19 +511,19 @@ namespace MackinawCPS
                     }
                 }
             }
-            feature = GetFeature(4148);
+            feature = GetFeature((int)CoreFeaturesSection.Sections.EnhancedDataPortList);
             if (feature == null)
             {
                 feature = new EnhancedDataPortListRecset();
                 FeatureManager.AddFeature(feature);
             }
-            feature = GetFeature(4142);
+            feature = GetFeature((int)CoreFeaturesSection.Sections.DVRSWide);
             if (feature == null)
             {
                 feature = new DVRSWideRecset();
                 FeatureManager.AddFeature(feature);
             }
-            feature = GetFeature(4143);
+            feature = GetFeature((int)CoreFeaturesSection.Sections.DVRSProfiles);
             if (feature == null)
             {
                 feature = new DVRSProfilesRecset();
@@ -562,7 +562,7 @@ namespace MackinawCPS
 
             // Unlike the other groups, 2055 is never created here. Only a configuration that
             // already has it is upgraded.
-            feature = GetFeature(2055);
+            feature = GetFeature((int)CoreFeaturesSection.Sections.SecureKMFProfile);
             if (feature != null)
             {
                 // Here the cast is done with "as". If the feature is not a Recordset, the loop
@@ -616,7 +616,7 @@ namespace MackinawCPS
                     }
                 }
             }
-            feature = GetFeature(2064);
+            feature = GetFeature((int)CoreFeaturesSection.Sections.TrunkingSystem);
             if (feature == null)
             {
                 feature = new TrunkingSystemRecset();
@@ -673,7 +673,7 @@ namespace MackinawCPS
             }
             // Feature 2051 is added or patched after the remote speaker mic pass, in the same way
             // as the groups above.
-            feature = GetFeature(2051);
+            feature = GetFeature((int)CoreFeaturesSection.Sections.ZoneChannelAssignment);
             if (feature == null)
             {
                 feature = new ZoneChannelAssignmentRecset();
@@ -696,7 +696,7 @@ namespace MackinawCPS
                     }
                 }
             }
-            feature = GetFeature(2032);
+            feature = GetFeature((int)CoreFeaturesSection.Sections.EmergencyWide);
             if (feature == null)
             {
                 feature = new EmergencyWideRecset();
@@ -723,7 +723,7 @@ namespace MackinawCPS
                     }
                 }
             }
-            feature = GetFeature(2075);
+            feature = GetFeature((int)CoreFeaturesSection.Sections.ConventionalEmergencyProfiles);
             if (feature == null)
             {
                 feature = new ConventionalEmergencyProfilesRecset();
@@ -750,7 +750,7 @@ namespace MackinawCPS
                     }
                 }
             }
-            feature = GetFeature(2076);
+            feature = GetFeature((int)CoreFeaturesSection.Sections.TrunkingEmergencyProfiles);
             if (feature == null)
             {
                 feature = new TrunkingEmergencyProfilesRecset();
@@ -802,7 +802,7 @@ namespace MackinawCPS
                     }
                 }
             }
-            feature = GetFeature(4130);
+            feature = GetFeature((int)CoreFeaturesSection.Sections.SmartKeyFob);
             if (feature == null)
             {
                 feature = new SmartKeyFobRecset();
@@ -831,7 +831,7 @@ namespace MackinawCPS
             }
             // Second visit to feature 2125. Existing RadioVIPs nodes receive the GCAI section
             // here.
-            feature = GetFeature(2125);
+            feature = GetFeature((int)CoreFeaturesSection.Sections.RadioVIPs);
             if (feature == null)
             {
                 feature = new RadioVIPsRecset();
@@ -851,7 +851,7 @@ namespace MackinawCPS
                 }
             }
             // Second pass over feature 2033. This one adds LogicalProfileConfiguration.
-            feature = GetFeature(2033);
+            feature = GetFeature((int)CoreFeaturesSection.Sections.RadioErgonomicsWide);
             if (feature == null)
             {
                 feature = new RadioErgonomicsWideRecset();
@@ -872,7 +872,7 @@ namespace MackinawCPS
             }
             // Third pass over feature 2033. This one adds ApplicationSessionLock. Each pass checks
             // only its own sections.
-            feature = GetFeature(2033);
+            feature = GetFeature((int)CoreFeaturesSection.Sections.RadioErgonomicsWide);
             if (feature == null)
             {
                 feature = new RadioErgonomicsWideRecset();
